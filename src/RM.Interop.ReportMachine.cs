@@ -2,6 +2,7 @@ using System.Runtime.InteropServices.ComTypes;
 using System;
 using System.Runtime.InteropServices;
 using System.Collections;
+using System.Reflection;
 namespace RM.Interop.ReportMachine
 {
     /// <summary>
@@ -131,7 +132,7 @@ namespace RM.Interop.ReportMachine
         {
             // GC.SuppressFinalize stops the garbage collector from running the finalizer again
             // after it has been called here.
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 
@@ -743,7 +744,7 @@ namespace RM.Interop.ReportMachine
         // Methods
         public void Dispose()
         {
-            this.Finalize();
+            this.GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

@@ -157,6 +157,16 @@ namespace RM.Interop.ReportMachine
 	public delegate void IRMReportPreviewXEvents_OnBtnExitClickEventHandler();
 
 	/// <summary>
+	/// The preview's events as .NET events; ComEventInterface names the provider that the runtime
+	/// creates for them.
+	/// </summary>
+	[ComEventInterface(typeof(IRMReportPreviewXEvents), typeof(IRMReportPreviewXEvents_EventProvider)), ComVisible(false), TypeLibType(TypeLibTypeFlags.FHidden)]
+	public interface IRMReportPreviewXEvents_Event
+	{
+		event IRMReportPreviewXEvents_OnBtnExitClickEventHandler OnBtnExitClick;
+	}
+
+	/// <summary>
 	/// Same vtable-order rule as IRMReportPage. Here DataField (307) is declared before the frame
 	/// lines (303 to 306) on purpose; sorting members by DispId would break vtable calls.
 	/// </summary>
