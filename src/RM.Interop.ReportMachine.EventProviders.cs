@@ -3,11 +3,40 @@ using System.Runtime.InteropServices;
 namespace RM.Interop.ReportMachine
 {
     /// <summary>
-    /// The events of IRMDataSetXEvents_Event, each added and removed through the provider's own
-    /// add_ and remove_ methods.
+    /// The other half of the provider: its finalizer, and the events of IRMDataSetXEvents_Event,
+    /// each added and removed through the provider's own add_ and remove_ methods.
     /// </summary>
     internal sealed partial class IRMDataSetXEvents_EventProvider
     {
+        // Finalizer
+        /// <summary>
+        /// The finalization cleanup that Dispose runs: every sink still in the list is unadvised
+        /// and the connection point released. A finalizer must never throw, so a failure ends the
+        /// cleanup quietly.
+        /// </summary>
+        ~IRMDataSetXEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        int num = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < num; i++)
+                        {
+                            IRMDataSetXEvents_SinkHelper helper = (IRMDataSetXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         // Events
         event IRMDataSetXEvents_OnInitEventHandler IRMDataSetXEvents_Event.OnInit
         {
@@ -108,6 +137,35 @@ namespace RM.Interop.ReportMachine
 
     internal sealed partial class IRMReportPreviewXEvents_EventProvider
     {
+        // Finalizer
+        /// <summary>
+        /// The finalization cleanup that Dispose runs: every sink still in the list is unadvised
+        /// and the connection point released. A finalizer must never throw, so a failure ends the
+        /// cleanup quietly.
+        /// </summary>
+        ~IRMReportPreviewXEvents_EventProvider()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        int num = this.m_aEventSinkHelpers.Count;
+                        for (int i = 0; i < num; i++)
+                        {
+                            IRMReportPreviewXEvents_SinkHelper helper = (IRMReportPreviewXEvents_SinkHelper) this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+
         // Events
         event IRMReportPreviewXEvents_OnBtnExitClickEventHandler IRMReportPreviewXEvents_Event.OnBtnExitClick
         {

@@ -5,11 +5,42 @@ namespace RM.Interop.ReportMachine
     
     
     /// <summary>
-    /// The events of IRMReportEngineEvents_Event, each added and removed through the provider's
-    /// own add_ and remove_ methods.
+    /// The other half of the provider: its finalizer, and the events of
+    /// IRMReportEngineEvents_Event, each added and removed through the provider's own add_ and
+    /// remove_ methods.
     /// </summary>
     internal sealed partial class IRMReportEngineEvents_EventProvider
     {
+        
+        /// <summary>
+        /// The finalization cleanup that Dispose runs: under the shared lock, every sink still in
+        /// the list is unadvised and the connection point released. A finalizer must never throw,
+        /// so a failure ends the cleanup quietly.
+        /// </summary>
+        ~IRMReportEngineEvents_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((m_ConnectionPoint != null))
+                {
+                    int tmpCount = m_aEventSinkHelpers.Count;
+                    for (int tmpCookieIndex = 0; (tmpCookieIndex < tmpCount); tmpCookieIndex = (tmpCookieIndex + 1))
+                    {
+                        IRMReportEngineEvents_SinkHelper tmpEventSinkHelper = ((IRMReportEngineEvents_SinkHelper)(m_aEventSinkHelpers[tmpCookieIndex]));
+                        m_ConnectionPoint.Unadvise(tmpEventSinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
         
         event IRMReportEngineEvents_OnDesignerSaveReportEventHandler IRMReportEngineEvents_Event.OnDesignerSaveReport
         {
