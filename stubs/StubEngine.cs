@@ -51,6 +51,16 @@ namespace RM.Interop.ReportMachine.Stubs
                 call((TSource)sink);
         }
 
+        /// <summary>
+        /// What the runtime does when the caller releases the COM object: it disposes each
+        /// provider that Events created.
+        /// </summary>
+        public void Release()
+        {
+            foreach (object provider in providers.Values)
+                ((IDisposable)provider).Dispose();
+        }
+
         ConnectionPoint Point(Guid iid)
         {
             if (!points.TryGetValue(iid, out ConnectionPoint point))
