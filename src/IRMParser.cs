@@ -8,7 +8,7 @@ namespace RM.Interop.ReportMachine
 
     /// <summary>
     /// Binds to an existing COM interface by its GUID; TypeLibType 0x1040 marks it dual and
-    /// OLE-automation, so calls can go by vtable or by IDispatch.
+    /// dispatchable, so calls can go by vtable or by IDispatch.
     /// </summary>
     [ComImport]
     [TypeLibType((short)0x1040)]
